@@ -4,8 +4,7 @@ using System.Reflection;
 namespace RenviFen
 {
     /// <summary>
-    /// Shared tuning values and resource names. Several entries double as numbers or index offsets
-    /// elsewhere, so changing one value can shift another list.
+    /// Shared tuning values and resource names.
     /// </summary>
     public class Constants
     {
@@ -56,10 +55,10 @@ namespace RenviFen
         /// </summary>
         public static LevelData[] cLData = new LevelData[]
         {
-            new LevelData(eLevel.BEGINNER,    1, false, eSize.e6x5, 33, 1000, 2, 20, 5, cHelpPageCount),
-            new LevelData(eLevel.NORMAL,      3, false, eSize.e7x6, 50, 1200, 2, 25, cHelpPageCount, 20),
+            new LevelData(eLevel.BEGINNER,    1, false, eSize.e6x5, 33, 1000, 2, 20, 5, 10),
+            new LevelData(eLevel.NORMAL,      3, false, eSize.e7x6, 50, 1200, 2, 25, 10, 20),
             new LevelData(eLevel.ADVANCED,    6, false, eSize.e8x7, 66, 1500, 3, 30, 20, 35),
-            new LevelData(eLevel.EXPERT,      9, true,  eSize.e8x7, MU, 1500, 3, 40, 30, 50),
+            new LevelData(eLevel.EXPERT,      9, true,  eSize.e8x7, 60, 1500, 3, 40, 30, 50),
             new LevelData(eLevel.CUSTOM,      9, true,  eSize.e8x7, 72, 1200, 3, 40, 20, 40),
         };
 
@@ -81,10 +80,7 @@ namespace RenviFen
         public static Color cClrScoreTable = Color.FromArgb(0, 41, 99);
         public static Color cClrScoreTableBack = Color.FromArgb(99, 195, 251);
 
-        /// <summary>
-        /// Uses the same value as the help page count, which is 10.
-        /// </summary>
-        public static int cMaxScoreName = cHelpPageCount;
+        public static int cMaxScoreName = 10;
         public static int cMax = 30;
         public static int cDiditCount = 5;
 
@@ -135,7 +131,7 @@ namespace RenviFen
         /// Index of the first size image. Adding eSize gives 10 for size8x7.png, 11 for size7x6.png
         /// and 12 for size6x5.png, so the size images must stay in eSize order.
         /// </summary>
-        public static int cSizeOffset = cHelpPageCount;
+        public static int cSizeOffset = 10;
 
         /// <summary>
         /// Code refers to these entries by position, and the trailing numbers mark those positions.

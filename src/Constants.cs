@@ -15,11 +15,7 @@ namespace RenviFen
 
         public static string c_AppName = "AstroNums";
 
-        /// <summary>
-        /// Literals above the uint range, such as 7662108754, need the L suffix or a long-typed
-        /// value to compile as an initialiser for this ulong array.
-        /// </summary>
-        public static ulong[] c_RandomInit = new ulong[4] { 3117106090L, 496742483, 2965961078L, 7662108754L };
+        public static ulong[] c_RandomInit = new ulong[4] { 3117106090, 496742483, 2965961078, 7662108754 };
 
         public static string c_OptionsKey = @"Software\RenviFen\AstroNums\Options";
 
